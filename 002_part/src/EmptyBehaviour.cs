@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no fields and empty Start and Update; adding it to an object changes nothing.
+/// </summary>
+[System.Serializable]
+public class EmptyBehaviour : MonoBehaviour {
+
+	// Use this for initialization
+	new void Start () {
+	
+	}
+
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
