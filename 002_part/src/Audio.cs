@@ -269,7 +269,6 @@ public class Audio : MonoBehaviour {
 		// * ------------------------------------------------------------------------------- *
         if (ControlFreak2.CF2Input.GetKeyDown(keyBoardSound0))		// الزر او الكيبور
         {
-			// Only the clip is assigned here; this branch makes no Play call.
 			audio0.clip = Clip_One000;				// ملف الصوت حادي عشر
 			audio10.Stop();						// إيقاف ملف الصوت		
 			audio2.Stop();						// إيقاف ملف الصوت
@@ -281,7 +280,7 @@ public class Audio : MonoBehaviour {
 			audio8.Stop();						// إيقاف ملف الصوت
 			audio9.Stop();						// إيقاف ملف الصوت
 			audio1.Stop();						// إيقاف ملف الصوت
-			audio0.Stop();						// إيقاف ملف الصوت
+			audio0.Play();						// تشغيل الصوت
 			
 			Debug.Log("Played One");			// تسجيل اللعبه
 		}
