@@ -21,6 +21,13 @@ public class JobTests {
 		}
 	}
 
+	// The scene that the example builds, after its first frame.
+	static MonoBehaviour Started (string script, params string[] settings) {
+		MonoBehaviour behaviour = Example.Build(script, settings);
+		Example.Play(behaviour, "");
+		return behaviour;
+	}
+
 	[Fact]
 	public void LevelControlScriptShowsTheSavedCar () {
 		Assert.Equal("0" + Environment.NewLine + "active: carArray[0]", Printed(Example.Build("LevelControlScript"), ""));
@@ -29,8 +36,7 @@ public class JobTests {
 
 	[Fact]
 	public void SkinSelectorButtonSwitchesCars () {
-		MonoBehaviour script = Example.Build("SkinSelectorButton");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("SkinSelectorButton");
 		Assert.Equal("active: car1", Example.Play(script, "Space"));
 		Assert.Equal("active: car2", Example.Play(script, "Tab"));
 	}
@@ -40,31 +46,27 @@ public class JobTests {
 	[InlineData("Youtube")]
 	[InlineData("insta")]
 	public void ButtonsOpenTheStorePage (string button) {
-		MonoBehaviour script = Example.Build(button);
-		Example.Play(script, "");
+		MonoBehaviour script = Started(button);
 		Assert.Equal("OpenURL: https://play.google.com/store/apps/developer?id=Example+Studio" + Environment.NewLine + "active:", Printed(script, "urlLinkOrWeb"));
 	}
 
 	[Fact]
 	public void AboutMeOpensAndClosesThePanel () {
-		MonoBehaviour script = Example.Build("AboutMe", "Button=A", "Button1=B");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("AboutMe", "Button=A", "Button1=B");
 		Assert.Equal("active: Panel text1 text2 text3 text4 text5 Exit instagram twitter youtube", Example.Play(script, "A"));
 		Assert.Equal("active: button4 button5", Example.Play(script, "B"));
 	}
 
 	[Fact]
 	public void AudioPlaysOnlyTheLastKeysClip () {
-		MonoBehaviour script = Example.Build("Audio", "keyBoardSound1=B", "keyBoardSound0=C");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("Audio", "keyBoardSound1=B", "keyBoardSound0=C");
 		Assert.Equal("active: | playing: Clip_Two", Example.Play(script, "B"));
 		Assert.Equal("active: | playing: Clip_One000", Example.Play(script, "C"));
 	}
 
 	[Fact]
 	public void Fix3dTextJSShapesTheTextMesh () {
-		MonoBehaviour script = Example.Build("Fix3dTextJS", "text=بيت سلام 12");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("Fix3dTextJS", "text=بيت سلام 12");
 		Assert.Equal("\u0661\u0662 \uFEE1\uFEFC\uFEB3 \uFE96\uFEF4\uFE91", script.gameObject.GetComponent<TextMesh>().text);
 	}
 
@@ -72,30 +74,26 @@ public class JobTests {
 	// letter, and a Latin word keeps its order.
 	[Fact]
 	public void Fix3dTextJSKeepsMarksAndLatinInOrder () {
-		MonoBehaviour script = Example.Build("Fix3dTextJS", "text=دَار abc");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("Fix3dTextJS", "text=دَار abc");
 		Assert.Equal("abc \uFEAD\uFE8D\uFEA9\u064E", script.gameObject.GetComponent<TextMesh>().text);
 	}
 
 	[Fact]
 	public void FixGUITextJSDropsTashkeel () {
-		MonoBehaviour script = Example.Build("FixGUITextJS", "text=بَيْتٌ", "tashkeel=false");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("FixGUITextJS", "text=بَيْتٌ", "tashkeel=false");
 		Assert.Equal("\uFE96\uFEF4\uFE91", script.gameObject.GetComponent<GUIText>().text);
 	}
 
 	[Fact]
 	public void JoystickSwitchesCars () {
-		MonoBehaviour script = Example.Build("joystick", "keyBoard1=A", "keyBoard2=B");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("joystick", "keyBoard1=A", "keyBoard2=B");
 		Assert.Equal("active: FirstCar", Example.Play(script, "A"));
 		Assert.Equal("active: SecondCar", Example.Play(script, "B"));
 	}
 
 	[Fact]
 	public void OpitionMovesBetweenScreens () {
-		MonoBehaviour script = Example.Build("opition", "keyboardMenu=M", "keyboardMenu1=A", "keyboardBack=K", "keyboardEXIT=E");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("opition", "keyboardMenu=M", "keyboardMenu1=A", "keyboardBack=K", "keyboardEXIT=E");
 		string home = "active: panel menu1audio menu2picker1 menu3picker2 menu4home right4 more1 exit1";
 		Assert.Equal(home, Example.Play(script, "M"));
 		Assert.Equal("active: panel exit1 audio1 audio2 audio3 audio4 audio5 back1", Example.Play(script, "A"));
@@ -105,8 +103,7 @@ public class JobTests {
 
 	[Fact]
 	public void SetActiveShowsOneCarWithItsButton () {
-		MonoBehaviour script = Example.Build("setActive", "keyBoard1=A", "keyBoard11=B");
-		Example.Play(script, "");
+		MonoBehaviour script = Started("setActive", "keyBoard1=A", "keyBoard11=B");
 		Assert.Equal("active: FirstCar button1", Example.Play(script, "A"));
 		Assert.Equal("active: EleventhCar button11", Example.Play(script, "B"));
 	}
