@@ -53,10 +53,9 @@ public static class Example {
 	public static string Play (MonoBehaviour script, string line) {
 		List<KeyCode> keys = new List<KeyCode>();
 		foreach (string word in line.Split(' ', StringSplitOptions.RemoveEmptyEntries)) {
-			MethodInfo click = script.GetType().GetMethod(word, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
 			if (Enum.TryParse(word, out KeyCode key) && Enum.IsDefined(key))
 				keys.Add(key);
-			else if (click != null)
+			else if (script.GetType().GetMethod(word, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) is MethodInfo click)
 				click.Invoke(script, null);
 			else
 				Console.WriteLine("no key or button: " + word);

@@ -23,9 +23,9 @@ namespace ArabicSupport {
 			List<char> shaped = new List<char>();
 			int ligatureAlef = -1;
 			for (int i = 0; i < letters.Count; i++) {
-				int forms = FormCount(letters[i]);
 				if (i == ligatureAlef)
 					continue;
+				int forms = FormCount(letters[i]);
 				if (forms == 0) {
 					shaped.Add(letters[i]);
 					continue;
