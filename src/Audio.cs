@@ -60,7 +60,7 @@ public class Audio : MonoBehaviour {
 	private AudioSource audio10;			// معالج المتغيرات
 	private AudioSource audio0;			// معالج المتغيرات
 	// Use this for initialization
-	new void Start () {
+	void Start () {
 		
 		// Index pairing: audio1 plays Clip_One, audio2 Clip_Two, and so on, with audio10 for
 		// Clip_One10 and audio0 for Clip_One000.

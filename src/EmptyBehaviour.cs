@@ -7,7 +7,7 @@ using UnityEngine;
 public class EmptyBehaviour : MonoBehaviour {
 
 	// Use this for initialization
-	new void Start () {
+	void Start () {
 	
 	}
 

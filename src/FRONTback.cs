@@ -7,7 +7,7 @@ using UnityEngine;
 public class FRONTback : MonoBehaviour {
 	
 	// Use this for initialization
-	new void Start () {
+	void Start () {
 	
 	}
 	

@@ -12,7 +12,7 @@ public class Fix3dTextJS : MonoBehaviour {
 	public bool hinduNumbers = true;
 
 	// Use this for initialization
-	new void Start () {
+	void Start () {
 		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = ArabicFixer.Fix(text, tashkeel, hinduNumbers);
 	}
 	

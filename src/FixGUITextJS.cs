@@ -12,7 +12,7 @@ public class FixGUITextJS : MonoBehaviour {
 	public bool hinduNumbers = true;
 	
 	// Use this for initialization
-	new void Start () {
+	void Start () {
 		// Needs a GUIText on the same object; text changed after Start is not shown again.
 		gameObject.GetComponent<GUIText>().text = ArabicFixer.Fix(text, tashkeel, hinduNumbers);
 	}

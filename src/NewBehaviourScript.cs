@@ -7,7 +7,7 @@ using UnityEngine;
 public class NewBehaviourScript : MonoBehaviour {
 
 	// Use this for initialization
-	new void Start () {
+	void Start () {
 	
 	}
 	
