@@ -64,17 +64,17 @@ public class Audio : MonoBehaviour {
 		
 		// Index pairing: audio1 plays Clip_One, audio2 Clip_Two, and so on, with audio10 for
 		// Clip_One10 and audio0 for Clip_One000.
-		audio1 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio2 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio3 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio4 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio5 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio6 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio7 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio8 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio9 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio10 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
-		audio0 = (AudioSource)gameObject.AddComponent (typeof(AudioSource));		// دالة عمل ملف
+		audio1 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio2 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio3 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio4 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio5 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio6 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio7 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio8 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio9 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio10 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
+		audio0 = gameObject.AddComponent<AudioSource> ();		// دالة عمل ملف
 
 	}
 

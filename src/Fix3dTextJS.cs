@@ -13,7 +13,7 @@ public class Fix3dTextJS : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = ArabicFixer.Fix(text, tashkeel, hinduNumbers);
+		gameObject.GetComponent<TextMesh>().text = ArabicFixer.Fix(text, tashkeel, hinduNumbers);
 	}
 	
 	// Update is called once per frame

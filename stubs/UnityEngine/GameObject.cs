@@ -29,6 +29,10 @@ namespace UnityEngine {
 			return component;
 		}
 
+		public T AddComponent<T> () where T : Component {
+			return (T)AddComponent(typeof(T));
+		}
+
 		public Component GetComponent (Type type) {
 			return components.Find(type.IsInstanceOfType);
 		}
