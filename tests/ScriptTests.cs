@@ -6,7 +6,7 @@ using Xunit;
 // The engine stand-in and the saved settings are static: one test at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests {
+public class ScriptTests {
 
 	// What the scripts printed while the frame ran, with the frame's report last.
 	static string Printed (MonoBehaviour script, string line) {
